@@ -154,8 +154,7 @@ namespace PixelPlay2
         //save image
         private void saveMenuItem_Click(object sender, EventArgs e)
         {
-            // The check uses the displayed image, but the save writes MasterImage.
-            if (pictureBox.Image != null)
+            if (MasterImage != null)
             {
                 //show dialog, it choice is made, do the following code.
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
@@ -207,15 +206,13 @@ namespace PixelPlay2
             //do fading of form
             if (FadeWindowSwitch)
             {
-                // Form.ActiveForm is whichever form has focus, normally this one when its own menu
-                // is used.
-                Form.ActiveForm.Opacity = 1;
+                this.Opacity = 1;
                 FadeWindowSwitch = false;
                 fadeWindowMenuItem.Image = PixelPlay2.Resource1._001_17;
             }
             else
             {
-                Form.ActiveForm.Opacity = .5;
+                this.Opacity = .5;
                 FadeWindowSwitch = true;
                 fadeWindowMenuItem.Image = PixelPlay2.Resource1._001_15;
             }
@@ -544,7 +541,7 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                Image temp = new Bitmap(MasterImage);
+                Image temp = (Bitmap)MasterImage.Clone();
                 temp.RotateFlip(RotateFlipType.RotateNoneFlipX);
                 updatePictureBox(temp);
                 if (StepBackSwitch == 1)
@@ -565,7 +562,7 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                Image temp = new Bitmap(MasterImage);
+                Image temp = (Bitmap)MasterImage.Clone();
                 temp.RotateFlip(RotateFlipType.Rotate180FlipX);
                 updatePictureBox(temp);
                 if (StepBackSwitch == 1)
@@ -1085,9 +1082,9 @@ namespace PixelPlay2
 
                         if (A != 0)
                         {                            
-                            // The new colour is the mean of the right and lower neighbours. The
-                            // pixel's own colour is not included. On the last column and last row,
-                            // the pixels two steps back are used instead.
+                            // The new colour is the mean of the pixel and its right and lower
+                            // neighbours. On the last column and last row, the pixels two steps
+                            // back are used instead of the missing neighbours.
                             if (col >= Width - 1)
                             {
                                 K = BD.GetPixel(col - 2, row);
@@ -1122,11 +1119,11 @@ namespace PixelPlay2
                             int green = H.G;
                             int blue = H.B;
 
-                            // Example: right red 100 and lower red 200 give 150. The sum of two
-                            // bytes cannot go over 510, so the result always fits 0 to 255.
-                            int newRed = (redNeigh1 + redNeigh2) / 2;
-                            int newGreen = (greenNeigh1 + greenNeigh2) / 2;
-                            int newBlue = (blueNeigh1 + blueNeigh2) / 2;
+                            // Example: own red 0, right red 100 and lower red 200 give 100. The sum
+                            // of three bytes cannot go over 765, so the result always fits 0 to 255.
+                            int newRed = (red + redNeigh1 + redNeigh2) / 3;
+                            int newGreen = (green + greenNeigh1 + greenNeigh2) / 3;
+                            int newBlue = (blue + blueNeigh1 + blueNeigh2) / 3;
 
                             BD.SetPixel(col, row, Color.FromArgb(newRed, newGreen, newBlue));
                         }
@@ -1561,7 +1558,7 @@ namespace PixelPlay2
             // saved when they appeared.
             if (cropBarsState == true)
             {
-                if (pictureBox.Image != null)
+                if (MasterImage != null)
                 {
                     //calculate new image properties
                     int topCrop = cropPanelTop.Location.Y - cropPanelPosTop.Y;
