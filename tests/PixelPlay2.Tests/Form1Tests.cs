@@ -230,10 +230,11 @@ namespace PixelPlay2.Tests
         [Fact]
         public void AboutShowsTheNameAndOkClosesIt()
         {
-            Control shown = null;
-            ClickAndAnswer("aboutMenuItem", "OK", about => shown = Find(about, "Pixel Play v2"));
-            Assert.NotNull(shown);
-            Assert.Equal(1, Application.OpenForms.Count);
+            Form about = null;
+            ClickAndAnswer("aboutMenuItem", "OK", open => about = open);
+            Assert.IsType<AboutBox>(about);
+            Assert.NotNull(Find(about, "Pixel Play v2"));
+            Assert.False(about.Visible);
         }
 
         [Fact]
