@@ -370,6 +370,7 @@ namespace PixelPlay2.Tests
             Assert.True(drawn);
             AssertColor(255, 255, 255, Pixel(10, 10));
         }
+
         [Fact]
         public void TextApplyNeedsAPositionAndAFont()
         {
@@ -394,8 +395,9 @@ namespace PixelPlay2.Tests
             Click("posPickerButton");
             foreach (string edit in new[] { "rotate90", "flipLeftRightButton", "grayscaleButton", "brightnessApplyButton", "cropBarsButton", "applyCropButton" })
                 Click(edit);
-            Field<SaveFileDialog>("saveFileDialog").FileName = Path.GetTempFileName();
+            Field<SaveFileDialog>("saveFileDialog").FileName = path + ".png";
             ClickAndAnswer("saveMenuItem", "Save");
+            Assert.False(File.Exists(path + ".png"));
             Click("posPickerButton");
             Assert.Equal(new Size(40, 30), form.MasterImage.Size);
             AssertColor(255, 0, 0, Pixel(0, 0));
