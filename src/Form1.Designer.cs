@@ -160,6 +160,8 @@ namespace PixelPlay2
 
             //sets the back color of the top toolStrip
             this.toolStripContainer1.TopToolStripPanel.BackColor = System.Drawing.SystemColors.ControlDark;
+            //keeps the menu and both toolbar rows in view (Mono sizes the panel to its first row only)
+            this.toolStripContainer1.TopToolStripPanel.MinimumSize = new System.Drawing.Size(0, 74);
             //puts the menu and the toolbars on the top of the toolStripContainer
             this.toolStripContainer1.TopToolStripPanel.Controls.Add(this.mainMenu);
             this.toolStripContainer1.TopToolStripPanel.Controls.Add(this.rotateToolBar);
@@ -206,6 +208,8 @@ namespace PixelPlay2
             // 
             this.textTextBox.Name = "textTextBox";
             this.textTextBox.Size = new System.Drawing.Size(100, 25);
+            //holds a width to type in (Mono sizes the box from its TextBox, which can end at 0 wide)
+            this.textTextBox.TextBox.MinimumSize = new System.Drawing.Size(50, 0);
             // 
             // toolStripSeparator3
             // 
@@ -434,6 +438,8 @@ namespace PixelPlay2
             // 
             this.widthTextBox.Name = "widthTextBox";
             this.widthTextBox.Size = new System.Drawing.Size(100, 25);
+            //holds a width to type in (Mono sizes the box from its TextBox, which can end at 0 wide)
+            this.widthTextBox.TextBox.MinimumSize = new System.Drawing.Size(50, 0);
             this.widthTextBox.TextChanged += new System.EventHandler(this.widthTextBox_TextChanged);
             // 
             // heightLabel
@@ -446,6 +452,8 @@ namespace PixelPlay2
             // 
             this.heightTextBox.Name = "heightTextBox";
             this.heightTextBox.Size = new System.Drawing.Size(100, 25);
+            //holds a width to type in (Mono sizes the box from its TextBox, which can end at 0 wide)
+            this.heightTextBox.TextBox.MinimumSize = new System.Drawing.Size(50, 0);
             this.heightTextBox.TextChanged += new System.EventHandler(this.heightTextBox_TextChanged);
             // 
             // toolStripSeparator1

@@ -222,9 +222,22 @@ namespace PixelPlay2.Tests
             {
                 Click(pairs[i, 0]);
                 Assert.True(Field<ToolStrip>(pairs[i, 1]).Visible, pairs[i, 1]);
+                // Where it can be clicked: in the top panel, above the content panel that covers the rest.
+                Assert.InRange(Field<ToolStrip>(pairs[i, 1]).Bottom, 1, Field<ToolStripContainer>("toolStripContainer1").ContentPanel.Top);
                 Click(pairs[i, 0]);
                 Assert.False(Field<ToolStrip>(pairs[i, 1]).Visible, pairs[i, 1]);
             }
+            Click("resizeMenuItem");
+            Click("textMenuItem");
+            foreach (string name in new[] { "widthTextBox", "heightTextBox", "textTextBox" })
+                Assert.True(Field<ToolStripTextBox>(name).TextBox.Width >= 40, name + " is too narrow to type in");
+        }
+
+        [Fact]
+        public void ExitClosesTheForm()
+        {
+            Click("exitMenuItem");
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
