@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
@@ -124,7 +125,8 @@ namespace PixelPlay2
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 //update picture box with new image
-                    Image temp = new Bitmap(openFileDialog.FileName);
+                    // Read from a copy in memory, so the file is not held open and can be saved over.
+                    Image temp = new Bitmap(new MemoryStream(File.ReadAllBytes(openFileDialog.FileName)));
                     // The same bitmap goes to the display, the working image, the backup and the
                     // undo slot. This is only acceptable because no edit draws into an existing
                     // image.
@@ -186,8 +188,12 @@ namespace PixelPlay2
         //reload original image
         private void reloadToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Nothing to reload until a file has been opened.
+            if (string.IsNullOrEmpty(openFileDialog.FileName))
+                return;
+
             //update picture box with new image
-            Image temp = new Bitmap(openFileDialog.FileName);
+            Image temp = new Bitmap(new MemoryStream(File.ReadAllBytes(openFileDialog.FileName)));
            // Reads the current dialog file name again, so this loads the last opened file from
            // disk and discards every edit and the undo step.
            MasterImage = temp;
@@ -409,11 +415,10 @@ namespace PixelPlay2
             scaleOPlockH = true;
             if (scaleSwitch == true && scaleOPlockW == false)
             {
-                // Skipped while the box is empty, so clearing the field does not try to convert an
-                // empty string.
-                if (!string.IsNullOrEmpty(widthTextBox.Text))
+                // Skipped while the box holds no whole number, or before an image gives a size to
+                // divide by, so clearing or mistyping the field converts nothing.
+                if (int.TryParse(widthTextBox.Text, out int newWidth) && imgWidth != 0)
                 {
-                    int newWidth = Convert.ToInt32(widthTextBox.Text);
                     // Keeps proportions using the stored size. For example, 800x600 with a new
                     // width of 400 gives 600*400/800 = 300. Integer division truncates, so 333
                     // gives 249 rather than 249.75.
@@ -431,9 +436,8 @@ namespace PixelPlay2
             scaleOPlockW = true;
             if (scaleSwitch == true && scaleOPlockH == false)
             {
-                if (!string.IsNullOrEmpty(heightTextBox.Text))
+                if (int.TryParse(heightTextBox.Text, out int newHeight) && imgHeight != 0)
                 {
-                    int newHeight = Convert.ToInt32(heightTextBox.Text);
                     // Example: 800x600 with a new height of 300 gives 800*300/600 = 400.
                     widthTextBox.Text = ((imgWidth * newHeight) / imgHeight).ToString();
                 }
@@ -443,9 +447,11 @@ namespace PixelPlay2
         //resize apply button
         private void resizeApplyButton_Click(object sender, EventArgs e)
         {
-            if (MasterImage != null)
+            // Runs only when both boxes hold a size of at least one pixel.
+            if (MasterImage != null && int.TryParse(widthTextBox.Text, out int newWidth) && int.TryParse(heightTextBox.Text, out int newHeight)
+                && newWidth > 0 && newHeight > 0)
             {
-                Size newSize = new Size(Convert.ToInt32(widthTextBox.Text), Convert.ToInt32(heightTextBox.Text));
+                Size newSize = new Size(newWidth, newHeight);
                 // Every edit builds a new bitmap and never draws into MasterImage itself, so the
                 // image held in StepBackImage stays intact for undo.
                 Image newImasge = new Bitmap(MasterImage, newSize);
@@ -1018,7 +1024,7 @@ namespace PixelPlay2
                             if (!((K.R > T.R - 5) && (K.R < T.R + 5)))
                                 switcher = true;
                             //check green color
-                            else if (!((K.G > T.G - 50) && (K.G < T.G + 5)))
+                            else if (!((K.G > T.G - 5) && (K.G < T.G + 5)))
                                 switcher = true;
                             //check blue color
                             else if (!((K.B > T.B - 5) && (K.B < T.B + 5)))
@@ -1259,6 +1265,8 @@ namespace PixelPlay2
                         Graphics G = Graphics.FromImage(BMP);
                         Brush W = new SolidBrush(fontColorDialog.Color);
                         G.DrawString(textTextBox.Text, fontDialog.Font, W, posMouse);
+                        G.Dispose();
+                        W.Dispose();
                         updatePictureBox(BMP);
                         if(StepBackSwitch == 1)
                         {
@@ -1384,13 +1392,13 @@ namespace PixelPlay2
             {
                 //set new position variables
                 Point newPos = new Point(e.X, e.Y);
-                Point panelPos = new Point(cropPanelTop.Location.X, cropPanelTop.Location.Y + (posMouse.Y + newPos.Y));                
+                Point panelPos = new Point(cropPanelTop.Location.X, cropPanelTop.Location.Y + (newPos.Y - posMouse.Y));                
 
                 //constrain movements
                 if ((cropPanelPosTop.Y <= panelPos.Y) & (panelPos.Y <= ((pictureBox.Height - imgHeight) / 2) + imgHeight))
                 {
                     //constrain movements
-                    if (panelPos.Y < cropPanelBot.Location.Y)
+                    if (panelPos.Y < cropPanelBot.Location.Y - 5)
                     {
                         //assign new position
                         cropPanelTop.Location = panelPos;
@@ -1436,7 +1444,7 @@ namespace PixelPlay2
             {
                 //set new position variables
                 Point newPos = new Point(e.X, e.Y);
-                Point panelPos = new Point(cropPanelBot.Location.X, cropPanelBot.Location.Y + posMouse.Y + newPos.Y);
+                Point panelPos = new Point(cropPanelBot.Location.X, cropPanelBot.Location.Y + newPos.Y - posMouse.Y);
 
                 //constrain movements
                 if ((cropPanelPosBot.Y >= panelPos.Y) & (panelPos.Y <= ((pictureBox.Height - imgHeight) / 2) + imgHeight) )
@@ -1486,13 +1494,13 @@ namespace PixelPlay2
             {
                 //set new position variables
                 Point newPos = new Point(e.X, e.Y);
-                Point panelPos = new Point(cropPanelLft.Location.X + posMouse.X + newPos.X, cropPanelLft.Location.Y);
+                Point panelPos = new Point(cropPanelLft.Location.X + newPos.X - posMouse.X, cropPanelLft.Location.Y);
 
                 //constrain movements
                 if ((cropPanelPosLft.X <= panelPos.X) & (panelPos.X <= ((pictureBox.Width - imgWidth) / 2) + imgWidth))
                 {
                     //constrain movements
-                    if (panelPos.X < cropPanelRgt.Location.X)
+                    if (panelPos.X < cropPanelRgt.Location.X - 5)
                     {
                         //assign new position
                         cropPanelLft.Location = panelPos;
@@ -1536,7 +1544,7 @@ namespace PixelPlay2
             {
                 //set new position variables
                 Point newPos = new Point(e.X, e.Y);
-                Point panelPos = new Point(cropPanelRgt.Location.X + posMouse.X + newPos.X, cropPanelRgt.Location.Y);
+                Point panelPos = new Point(cropPanelRgt.Location.X + newPos.X - posMouse.X, cropPanelRgt.Location.Y);
 
                 //constrain movements
                 if ((cropPanelPosRgt.X >= panelPos.X) & (panelPos.X >= ((pictureBox.Width - imgWidth) / 2)))
@@ -1584,6 +1592,8 @@ namespace PixelPlay2
 
                     //render the new image
                     graph.DrawImage(img1, -lftCrop, -topCrop);
+                    graph.Dispose();
+                    img1.Dispose();
 
                     //update everything
                     updatePictureBox(img2);
@@ -1624,8 +1634,9 @@ namespace PixelPlay2
                 return;
 
             // Input is parsed as a 16-bit signed number. Positive values brighten and negative
-            // values darken.
-            Int16 value = Convert.ToInt16(brightnessTextBox.Text);
+            // values darken; anything else leaves the picture as it is.
+            if (!Int16.TryParse(brightnessTextBox.Text, out Int16 value))
+                return;
 
             Bitmap BD = (Bitmap)MasterImage.Clone();
             int Height, Width, Num, percentSodingRight, pixelsDone, row, col;

@@ -158,6 +158,8 @@ namespace PixelPlay2.Tests
         [Fact]
         public void ReloadDiscardsEveryEdit()
         {
+            Click("reloadToolStripMenuItem");
+            Assert.Null(form.MasterImage);
             Load(Marked());
             Click("rotate90");
             Click("sepiaButton");
@@ -262,12 +264,22 @@ namespace PixelPlay2.Tests
         }
 
         [Fact]
-        public void AnEmptyWidthWithTheScaleLockLeavesTheHeight()
+        public void ResizeSkipsBoxesThatHoldNoSize()
         {
-            Load(Marked());
+            // Before any picture the lock has no size to scale by.
             Click("scaleLockButton");
-            form.widthTextBox.Text = "";
-            Assert.Equal("30", form.heightTextBox.Text);
+            Load(Marked());
+            Image before = form.MasterImage;
+            foreach (string width in new[] { "", "4x" })
+            {
+                form.widthTextBox.Text = width;
+                Assert.Equal("30", form.heightTextBox.Text);
+                Click("resizeApplyButton");
+            }
+            form.widthTextBox.Text = "1";
+            Assert.Equal("0", form.heightTextBox.Text);
+            Click("resizeApplyButton");
+            Assert.Same(before, form.MasterImage);
         }
 
         [Fact]
@@ -436,12 +448,12 @@ namespace PixelPlay2.Tests
                     picture.SetPixel(x, y, Color.FromArgb(x * 5, y * 5, 0));
             Load(picture);
             Click("cropBarsButton");
-            // Each bar moves by the press point plus the point the mouse moves to: top 5 down,
-            // left 3 right, right 4 left and bottom 2 up.
-            Drag("cropPanelTop", Mouse(0, 2), Mouse(0, 3));
-            Drag("cropPanelLft", Mouse(1, 0), Mouse(2, 0));
-            Drag("cropPanelRgt", Mouse(0, 0), Mouse(-4, 0));
-            Drag("cropPanelBot", Mouse(0, 0), Mouse(0, -2));
+            // Each bar moves as far as the mouse moves from where it pressed: top 5 down, left 3
+            // right, right 4 left and bottom 2 up.
+            Drag("cropPanelTop", Mouse(0, 2), Mouse(0, 7));
+            Drag("cropPanelLft", Mouse(1, 0), Mouse(4, 0));
+            Drag("cropPanelRgt", Mouse(2, 0), Mouse(-2, 0));
+            Drag("cropPanelBot", Mouse(0, 3), Mouse(0, 1));
             Click("applyCropButton");
             Assert.Equal(new Size(33, 23), form.MasterImage.Size);
             AssertColor(15, 25, 0, Pixel(0, 0));
@@ -455,6 +467,18 @@ namespace PixelPlay2.Tests
             Raise(panel, "OnMouseDown", press);
             Raise(panel, "OnMouseMove", move);
             Raise(panel, "OnMouseUp", move);
+        }
+
+        [Fact]
+        public void ABarStopsShortOfTheOppositeBar()
+        {
+            Load(Marked());
+            Click("cropBarsButton");
+            Panel top = Field<Panel>("cropPanelTop"), left = Field<Panel>("cropPanelLft");
+            Drag("cropPanelTop", Mouse(0, 0), Mouse(0, Field<Panel>("cropPanelBot").Top - top.Top - 2));
+            Drag("cropPanelLft", Mouse(0, 0), Mouse(Field<Panel>("cropPanelRgt").Left - left.Left - 2, 0));
+            Click("applyCropButton");
+            Assert.Equal(new Size(40, 30), form.MasterImage.Size);
         }
 
         [Fact]
@@ -484,6 +508,9 @@ namespace PixelPlay2.Tests
             Click("brightnessApplyButton");
             AssertColor(215, 0, 108, Pixel(5, 5));
             Assert.Equal(0, Pixel(0, 0).A);
+            brightness.Text = "ten";
+            Click("brightnessApplyButton");
+            AssertColor(215, 0, 108, Pixel(5, 5));
         }
     }
 }
