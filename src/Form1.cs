@@ -454,20 +454,20 @@ namespace PixelPlay2
                 Size newSize = new Size(newWidth, newHeight);
                 // Every edit builds a new bitmap and never draws into MasterImage itself, so the
                 // image held in StepBackImage stays intact for undo.
-                Image newImasge = new Bitmap(MasterImage, newSize);
-                updatePictureBox(newImasge);
+                Image newImage = new Bitmap(MasterImage, newSize);
+                updatePictureBox(newImage);
                 // Undo keeps one step. The first edit after opening or undoing leaves
                 // StepBackImage where it is and only raises the switch. Each later edit moves the
                 // outgoing MasterImage into StepBackImage.
                 if(StepBackSwitch == 1)
                 {
                     StepBackImage = MasterImage;
-                    MasterImage = newImasge;
+                    MasterImage = newImage;
                 }
                 else
                 {
                     StepBackSwitch = 1;
-                    MasterImage = newImasge;
+                    MasterImage = newImage;
                 }
                 
                 resetStats();
@@ -852,7 +852,7 @@ namespace PixelPlay2
                 progressBar.Value = 0;
 
                 Bitmap BD = (Bitmap)MasterImage.Clone();               
-                int Height, Width, Num, percentSodingRight, pixelsDone, row, col;
+                int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T, New;
                 int A, Gray, B;                                
                 
@@ -862,7 +862,7 @@ namespace PixelPlay2
                 Num = Width * Height;
                 // Number of pixels per percent of progress. For 800x600 this is 480000 / 100 =
                 // 4800. The floor of 1 stops a division by zero for images under 100 pixels.
-                percentSodingRight = Math.Max(1, Num / 100);
+                pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;
                
                 for (row = 0; row < Height; row++)
@@ -884,7 +884,7 @@ namespace PixelPlay2
                         pixelsDone++;
                         // Min keeps the value within the bar's 0 to 100 range. It matters when the
                         // pixel count is not an even multiple of the step.
-                        progressBar.Value = Math.Min(100, pixelsDone / percentSodingRight);
+                        progressBar.Value = Math.Min(100, pixelsDone / pixelsPerPercent);
                     }
                 }
                 updatePictureBox(BD);
@@ -912,7 +912,7 @@ namespace PixelPlay2
                 Point ps = new Point(x - 132, y - 55);
 
                 Bitmap BD = (Bitmap)MasterImage.Clone();               
-                int Height, Width, Num, percentSodingRight, pixelsDone, row, col;
+                int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T;
                 int A;
                 double red, green, blue;
@@ -921,7 +921,7 @@ namespace PixelPlay2
                 Height = S.Height;
                 Width = BD.Size.Width;
                 Num = Width * Height;
-                percentSodingRight = Math.Max(1, Num / 100);
+                pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;               
 
                 for (row = 0; row < Height; row++)
@@ -959,7 +959,7 @@ namespace PixelPlay2
                             BD.SetPixel(col, row, Color.FromArgb(Convert.ToInt32(red), Convert.ToInt32(green), Convert.ToInt32(blue)));       
                         }
                         pixelsDone++;
-                        progressBar.Value = Math.Min(100, pixelsDone / percentSodingRight);
+                        progressBar.Value = Math.Min(100, pixelsDone / pixelsPerPercent);
                     }
                 }
                 updatePictureBox(BD);
@@ -988,7 +988,7 @@ namespace PixelPlay2
                 Point ps = new Point(x - 132, y - 55);
 
                 Bitmap BD = (Bitmap)MasterImage.Clone();                
-                int Height, Width, Num, percentSodingRight, pixelsDone, row, col;
+                int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T, K;
                 int A;
 
@@ -996,7 +996,7 @@ namespace PixelPlay2
                 Height = S.Height;
                 Width = BD.Size.Width;
                 Num = Width * Height;
-                percentSodingRight = Math.Max(1, Num / 100);
+                pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;
 
                 for (row = 0; row < Height; row++)
@@ -1040,7 +1040,7 @@ namespace PixelPlay2
 
                         }
                         pixelsDone++;
-                        progressBar.Value = Math.Min(100, pixelsDone / percentSodingRight);
+                        progressBar.Value = Math.Min(100, pixelsDone / pixelsPerPercent);
                     }
                 }
                 updatePictureBox(BD);
@@ -1068,7 +1068,7 @@ namespace PixelPlay2
                 Point ps = new Point(x - 132, y - 55);
 
                 Bitmap BD = (Bitmap)MasterImage.Clone();               
-                int Height, Width, Num, percentSodingRight, pixelsDone, row, col;
+                int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T, K, L;
                 int A;
 
@@ -1076,7 +1076,7 @@ namespace PixelPlay2
                 Height = S.Height;
                 Width = BD.Size.Width;
                 Num = Width * Height;
-                percentSodingRight = Math.Max(1, Num / 100);
+                pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;
 
                 for (row = 0; row < Height; row++)
@@ -1134,7 +1134,7 @@ namespace PixelPlay2
                             BD.SetPixel(col, row, Color.FromArgb(newRed, newGreen, newBlue));
                         }
                         pixelsDone++;
-                        progressBar.Value = Math.Min(100, pixelsDone / percentSodingRight);
+                        progressBar.Value = Math.Min(100, pixelsDone / pixelsPerPercent);
                     }
                 }                
                 updatePictureBox(BD);
@@ -1639,7 +1639,7 @@ namespace PixelPlay2
                 return;
 
             Bitmap BD = (Bitmap)MasterImage.Clone();
-            int Height, Width, Num, percentSodingRight, pixelsDone, row, col;
+            int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
             Color T, N;
             int R, G, B;
 
@@ -1647,7 +1647,7 @@ namespace PixelPlay2
             Height = S.Height;
             Width = BD.Size.Width;
             Num = Width * Height;
-            percentSodingRight = Math.Max(1, Num / 100);
+            pixelsPerPercent = Math.Max(1, Num / 100);
             pixelsDone = 0;
 
             for (row = 0; row < BD.Height; row++)
@@ -1683,7 +1683,7 @@ namespace PixelPlay2
                     BD.SetPixel(col, row, N);
 
                     pixelsDone++;
-                    progressBar.Value = Math.Min(100, pixelsDone / percentSodingRight);
+                    progressBar.Value = Math.Min(100, pixelsDone / pixelsPerPercent);
                 }
             }
             // Reset to 0, so pressing apply again without typing a new value leaves colours
