@@ -4,9 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
-//reference to my assembly info here
-using PixelPlay2;
-
 
 namespace PixelPlay2
 {
@@ -82,7 +79,7 @@ namespace PixelPlay2
                 widthTextBox.Text = MasterImage.Width.ToString();
                 heightTextBox.Text = MasterImage.Height.ToString();
 
-                fileName.Text = openFileDialog.FileName.ToString();
+                fileName.Text = openFileDialog.FileName;
                 imageSize.Text = "Width: " + MasterImage.Width.ToString() + " Height: " + MasterImage.Height.ToString();
                 pixelCount.Text = "Pixels: " + (imgWidth * imgHeight).ToString();
             }
@@ -97,7 +94,7 @@ namespace PixelPlay2
                 heightTextBox.Text = null;
 
                 //update status bar with no data
-                fileName.Text = openFileDialog.FileName.ToString();
+                fileName.Text = openFileDialog.FileName;
                 imageSize.Text = "Width: -- Height: --";
                 pixelCount.Text = "Pixels: ---";
             }
@@ -166,14 +163,7 @@ namespace PixelPlay2
         //exit app
         private void exitMenuItem_Click(object sender, EventArgs e)
         {
-            if (StepBackSwitch == 0)
-            {
-                this.Close();
-            }
-            else
-            {
-                this.Close();
-            }
+            this.Close();
         }
         //reset image
         private void undoMenuItem_Click(object sender, EventArgs e)
@@ -592,16 +582,12 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                int x = this.Width;
-                int y = this.Height;
-                Point ps = new Point(x - 132, y - 55);
                 int Height, Width;                
                 
                 // Works on a clone so the image kept for undo is not changed.
                 Bitmap BD = (Bitmap)MasterImage.Clone();                
-                Size S = BD.Size;
-                Height = S.Height;
-                Width = BD.Size.Width;
+                Height = BD.Height;
+                Width = BD.Width;
 
                 /////////////////////////////////////////////////////////////////////
                 //set pixels around 10 pixel boarder transparent
@@ -846,19 +832,15 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                int x = this.Width;
-                int y = this.Height;
-                Point ps = new Point(x - 132, y - 55);
                 progressBar.Value = 0;
 
                 Bitmap BD = (Bitmap)MasterImage.Clone();               
                 int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
-                Color T, New;
-                int A, Gray, B;                                
+                Color T;
+                int A, Gray;                                
                 
-                Size S = BD.Size;
-                Height = S.Height;
-                Width = BD.Size.Width;                                
+                Height = BD.Height;
+                Width = BD.Width;                                
                 Num = Width * Height;
                 // Number of pixels per percent of progress. For 800x600 this is 480000 / 100 =
                 // 4800. The floor of 1 stops a division by zero for images under 100 pixels.
@@ -907,19 +889,14 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                int x = this.Width;
-                int y = this.Height;
-                Point ps = new Point(x - 132, y - 55);
-
                 Bitmap BD = (Bitmap)MasterImage.Clone();               
                 int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T;
                 int A;
                 double red, green, blue;
 
-                Size S = BD.Size;
-                Height = S.Height;
-                Width = BD.Size.Width;
+                Height = BD.Height;
+                Width = BD.Width;
                 Num = Width * Height;
                 pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;               
@@ -933,10 +910,6 @@ namespace PixelPlay2
                             
                         if (A != 0)
                         {
-                            int R = T.R;
-                            int G = T.G;
-                            int B = T.B;
-
                             // Each output channel is a weighted sum of the input channels. For
                             // pure white, red is 255 * (0.393 + 0.769 + 0.189) = 344.5, clamped to
                             // 255.
@@ -982,19 +955,15 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                int x = this.Width;
-                int y = this.Height;
                 bool switcher = false;
-                Point ps = new Point(x - 132, y - 55);
 
                 Bitmap BD = (Bitmap)MasterImage.Clone();                
                 int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T, K;
                 int A;
 
-                Size S = BD.Size;
-                Height = S.Height;
-                Width = BD.Size.Width;
+                Height = BD.Height;
+                Width = BD.Width;
                 Num = Width * Height;
                 pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;
@@ -1063,18 +1032,13 @@ namespace PixelPlay2
         {
             if (MasterImage != null)
             {
-                int x = this.Width;
-                int y = this.Height;
-                Point ps = new Point(x - 132, y - 55);
-
                 Bitmap BD = (Bitmap)MasterImage.Clone();               
                 int Height, Width, Num, pixelsPerPercent, pixelsDone, row, col;
                 Color T, K, L;
                 int A;
 
-                Size S = BD.Size;
-                Height = S.Height;
-                Width = BD.Size.Width;
+                Height = BD.Height;
+                Width = BD.Width;
                 Num = Width * Height;
                 pixelsPerPercent = Math.Max(1, Num / 100);
                 pixelsDone = 0;
@@ -1112,8 +1076,6 @@ namespace PixelPlay2
                                 L = BD.GetPixel(col, row + 1);
                             }
 
-                            Color H = BD.GetPixel(col, row);
-
                             int redNeigh1 = K.R;
                             int redNeigh2 = L.R;
                             int greenNeigh1 = K.G;
@@ -1121,9 +1083,9 @@ namespace PixelPlay2
                             int blueNeigh1 = K.B;
                             int blueNeigh2 = L.B;
 
-                            int red = H.R;
-                            int green = H.G;
-                            int blue = H.B;
+                            int red = T.R;
+                            int green = T.G;
+                            int blue = T.B;
 
                             // Example: own red 0, right red 100 and lower red 200 give 100. The sum
                             // of three bytes cannot go over 765, so the result always fits 0 to 255.
@@ -1162,7 +1124,7 @@ namespace PixelPlay2
             if (pictureBox.Image != null)
             {
                 if (fontDialog.ShowDialog() == DialogResult.OK)
-                    fontLabel.Text = "Font: " + fontDialog.Font.Name.ToString() + " | Size: " + fontDialog.Font.Size.ToString();
+                    fontLabel.Text = "Font: " + fontDialog.Font.Name + " | Size: " + fontDialog.Font.Size.ToString();
             }
         }
         //pos pick button
@@ -1643,9 +1605,8 @@ namespace PixelPlay2
             Color T, N;
             int R, G, B;
 
-            Size S = BD.Size;
-            Height = S.Height;
-            Width = BD.Size.Width;
+            Height = BD.Height;
+            Width = BD.Width;
             Num = Width * Height;
             pixelsPerPercent = Math.Max(1, Num / 100);
             pixelsDone = 0;
